@@ -110,6 +110,7 @@ namespace Norvavan.Con2
             MinimizeBox = false;
             Name = "ChangePasswordForm";
             StartPosition = FormStartPosition.Manual;
+            KeyPreview = true;
 
             FormClosed += ChangePasswordForm_FormClosed;
             KeyPress += ChangePasswordForm_KeyPress;

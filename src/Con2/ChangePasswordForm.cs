@@ -90,7 +90,9 @@ namespace Norvavan.Con2
                 // Index 1 must exist in comboBox1's items, or setting it throws.
                 mainForm.comboBox1.SelectedIndex = 1;
                 mainForm.aw_SelectedIndexChanged(new object(), new EventArgs());
-                mainForm.setNormalButton.PerformClick();
+                // Under Mono the main form stays disabled while this dialog is modal, and a disabled
+                // button ignores PerformClick, so the Local button's layout is applied directly.
+                mainForm.ApplyLocalLayout();
             }
             mainForm.StatusBarLabel.Text = "";
         }

@@ -28,11 +28,6 @@ namespace Norvavan.Con2
             base.Dispose(disposing);
         }
 
-        /// <summary>
-        /// connectionMode is read here to choose the label text, so it must be set before
-        /// InitializeComponent; since the constructor does not set it, the label always reads
-        /// Local.
-        /// </summary>
         private void InitializeComponent()
         {
             messageLabel = new Label();
@@ -46,14 +41,6 @@ namespace Norvavan.Con2
             Label obj = messageLabel;
             obj.AutoSize = true;
             obj.BackColor = Color.Transparent;
-            if (connectionMode != 1)
-            {
-                obj.Text = "Direct Connect (Local)";
-            }
-            else
-            {
-                obj.Text = "Direct Connect (L-Broadcast)";
-            }
             obj.Font = font;
             obj.Location = new Point(17, 35);
             obj.Name = "label2";
@@ -125,6 +112,21 @@ namespace Norvavan.Con2
         }
 
         /// <summary>
+        /// The label names the mode the caller set, which is only known once the dialog is shown.
+        /// </summary>
+        private void DirectConnectionForm_Load(object sender, EventArgs e)
+        {
+            if (connectionMode != 1)
+            {
+                messageLabel.Text = "Direct Connect (Local)";
+            }
+            else
+            {
+                messageLabel.Text = "Direct Connect (L-Broadcast)";
+            }
+        }
+
+        /// <summary>
         /// Restores the main form's discover button and clears the status text; FormClosed then
         /// also runs and sets "Not Ready".
         /// </summary>
@@ -137,8 +139,8 @@ namespace Norvavan.Con2
         }
 
         /// <summary>
-        /// Also runs after a successful connect, so the discover button is re-enabled and "Not
-        /// Ready" overwrites the "Connected.." status.
+        /// Runs when the dialog closes without a connect; a successful connect detaches it first,
+        /// so its greyed discover button and "Connected.." status stay.
         /// </summary>
         private void DirectConnectionForm_FormClosed(object sender, FormClosedEventArgs e)
         {
@@ -195,6 +197,7 @@ namespace Norvavan.Con2
                         }
                 }
                 connectButton.Location = new Point(229, 142);
+                FormClosed -= DirectConnectionForm_FormClosed;
                 Close();
                 return;
             }
@@ -216,6 +219,7 @@ namespace Norvavan.Con2
         {
             cancelButton.Click += CancelButton_Click;
             connectButton.Click += ConnectButton_Click;
+            Load += DirectConnectionForm_Load;
         }
     }
 }

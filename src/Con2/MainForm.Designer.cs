@@ -55,8 +55,15 @@ namespace Norvavan.Con2
         private Button resetButton;
         public GroupBox deviceGroupBox;
         private Button helpButton;
+        public Label StatusBarLabel;
+        private Label label_5;
+        private Label label_10;
+        private Label label_11;
+        private Label label_12;
+        private Label label_13;
         public MainForm()
         {
+            this.functions = new Fonksiyonlar();
             this.InitializeComponent();
             ComboBox.CheckForIllegalCrossThreadCalls = false;
         }
@@ -237,6 +244,24 @@ namespace Norvavan.Con2
             }
 
         }
+        public void h(Fonksiyonlar helper)
+        {
+            this.functions = helper;
+            this.deviceGrid.Rows.Add("Direct", helper.DST_IP, this.macControl.Mac);
+        }
+        public void ax_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.segmentLabel.Text = this.comboBox2.Text;
+            this.RemoteLayout_Click(sender, e);
+        }
+        public void aw_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.label_12.Text = this.comboBox1.Text;
+        }
+        public void aq_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.FixedLayoutNormal_Click(sender, e);
+        }
         private void Info_Click(object sender, EventArgs e)
         {
         }
@@ -248,6 +273,27 @@ namespace Norvavan.Con2
             ProgressBarForm mainForm = new ProgressBarForm();
             mainForm.Location = new Point(Location.X + 40, Location.Y + 80);
             mainForm.ShowDialog();
+        }
+        private void ResetButton_Click(object sender, EventArgs e)
+        {
+            ChangePasswordForm passwordForm = new ChangePasswordForm(resetButton.Text, this, functions);
+            passwordForm.Location = new Point(Location.X + 40, Location.Y + 80);
+            passwordForm.ShowDialog();
+        }
+        private void DirectConnectButton_Click(object sender, EventArgs e)
+        {
+            this.ShowDirectConnection(0);
+        }
+        private void DiscoverNetworkButton_Click(object sender, EventArgs e)
+        {
+            this.ShowDirectConnection(1);
+        }
+        private void ShowDirectConnection(int connectionMode)
+        {
+            DirectConnectionForm connectionForm = new DirectConnectionForm(this, functions);
+            connectionForm.connectionMode = connectionMode;
+            connectionForm.Location = new Point(Location.X + 40, Location.Y + 80);
+            connectionForm.ShowDialog();
         }
         private void InitializeComponent()
         {
@@ -289,6 +335,8 @@ namespace Norvavan.Con2
             setPowerOffButton = new Button();
             deviceGroupBox = new GroupBox();
             helpButton = new Button();
+            segmentLabel = new Label();
+            addressLabel = new Label();
             configGroupBox.SuspendLayout();
             addressGroupBox.SuspendLayout();
             ((ISupportInitialize)deviceGrid).BeginInit();
@@ -357,6 +405,7 @@ namespace Norvavan.Con2
             resetButton.TabIndex = 89;
             resetButton.Text = "Reset";
             resetButton.UseVisualStyleBackColor = false;
+            resetButton.Click += ResetButton_Click;
             configGroupBox.BackColor = Color.DarkGray;
             configGroupBox.Controls.Add(label_13);
             configGroupBox.Controls.Add(label_12);
@@ -590,6 +639,8 @@ namespace Norvavan.Con2
             comboBox1.Name = "comboBox1";
             comboBox1.Size = new Size(91, 26);
             comboBox1.TabIndex = 86;
+            comboBox1.Items.AddRange(new object[] { "255.255.255.0", "255.255.0.0", "255.0.0.0" });
+            comboBox1.SelectedIndexChanged += aw_SelectedIndexChanged;
             comboBox2.DisplayMember = "Text";
             comboBox2.FormattingEnabled = true;
             comboBox2.Font = font9;
@@ -599,6 +650,8 @@ namespace Norvavan.Con2
             comboBox2.Name = "comboBox2";
             comboBox2.Size = new Size(77, 26);
             comboBox2.TabIndex = 87;
+            comboBox2.Items.AddRange(new object[] { "123", "124", "125" });
+            comboBox2.SelectedIndexChanged += ax_SelectedIndexChanged;
             comboBox3.DisplayMember = "Text";
             comboBox3.FormattingEnabled = true;
             comboBox3.Font = font9;
@@ -608,6 +661,7 @@ namespace Norvavan.Con2
             comboBox3.Name = "comboBox3";
             comboBox3.Size = new Size(77, 26);
             comboBox3.TabIndex = 88;
+            comboBox3.SelectedIndexChanged += aq_SelectedIndexChanged;
             discoverNetworkButton.BackColor = Color.Transparent;
             discoverNetworkButton.Cursor = Cursors.WaitCursor;
             discoverNetworkButton.FlatStyle = FlatStyle.Flat;
@@ -619,6 +673,7 @@ namespace Norvavan.Con2
             discoverNetworkButton.TabIndex = 72;
             discoverNetworkButton.Text = "Discover Network";
             discoverNetworkButton.UseVisualStyleBackColor = true;
+            discoverNetworkButton.Click += DiscoverNetworkButton_Click;
             setNormalButton.BackColor = Color.DarkGray;
             setNormalButton.Cursor = Cursors.Hand;
             setNormalButton.FlatStyle = FlatStyle.Flat;
@@ -631,6 +686,7 @@ namespace Norvavan.Con2
             setNormalButton.TabIndex = 30;
             setNormalButton.Text = "Local";
             setNormalButton.UseVisualStyleBackColor = false;
+            setNormalButton.Click += LocalLayout_Click;
             this.directConnectButton.BackColor = Color.Transparent;
             this.directConnectButton.Cursor = System.Windows.Forms.Cursors.WaitCursor;
             this.directConnectButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -643,6 +699,7 @@ namespace Norvavan.Con2
             this.directConnectButton.Text = "Direct Connect";
             this.directConnectButton.UseCompatibleTextRendering = true;
             this.directConnectButton.UseVisualStyleBackColor = true;
+            this.directConnectButton.Click += DirectConnectButton_Click;
             setPowerOffButton.BackColor = Color.DarkGray;
             setPowerOffButton.Cursor = Cursors.Hand;
             setPowerOffButton.FlatStyle = FlatStyle.Flat;
@@ -693,6 +750,13 @@ namespace Norvavan.Con2
             helpButton.Text = "?";
             helpButton.UseVisualStyleBackColor = false;
             helpButton.Click += HelpButton_Click;
+            segmentLabel.AutoSize = true;
+            segmentLabel.Location = new Point(18, 70);
+            segmentLabel.Name = "segmentLabel";
+            segmentLabel.Text = functions.DEFAULT_NETWORK;
+            addressLabel.AutoSize = true;
+            addressLabel.Location = new Point(18, 100);
+            addressLabel.Name = "addressLabel";
             AutoScaleDimensions = new SizeF(6f, 13f);
             BackColor = Color.WhiteSmoke;
             ClientSize = new Size(701, 711);

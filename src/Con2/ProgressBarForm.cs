@@ -66,6 +66,14 @@ namespace Norvavan.Con2
 
         {
             InitializeComponent();
+            Shown += ProgressBarForm_Shown;
+        }
+
+        private void ProgressBarForm_Shown(object sender, System.EventArgs e)
+        {
+            this.progressBar.Value = 10;
+            AdvanceProgress();
+            Close();
         }
 
         /// <summary>
