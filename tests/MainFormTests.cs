@@ -77,8 +77,8 @@ namespace Norvavan.Con2.Tests
         public void MacAndPasswordBoxesFilterTypedKeys()
         {
             MacControlTextBox mac = new MacControlTextBox { OctetValueMAX = 99 };
-            Ui.Type(mac.Controls[0], "a1b2");
-            Assert.Equal("12", mac.Mac);
+            Ui.Type(mac.Controls[0], "-1-A");
+            Assert.Equal("1A", mac.Mac);
 
             PasswordControlTextBox password = new PasswordControlTextBox();
             Ui.Type(password.Controls[0], "ab c");

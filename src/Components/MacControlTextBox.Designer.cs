@@ -104,7 +104,7 @@ namespace Norvavan.Components
             macTextBox.Font = font;
             macTextBox.Location = new Point(0, 0);
             macTextBox.Margin = new System.Windows.Forms.Padding(0);
-            macTextBox.Mask = "##";
+            macTextBox.Mask = "aa";
             macTextBox.Name = "_MacAddressControlValue1";
             macTextBox.Size = new Size(20, 20);
             macTextBox.TabIndex = 6;
@@ -146,7 +146,7 @@ namespace Norvavan.Components
 
         private void MacTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            if (!char.IsControl(e.KeyChar) && !Uri.IsHexDigit(e.KeyChar))
             {
                 e.Handled = true;
             }

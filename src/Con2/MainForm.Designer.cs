@@ -87,6 +87,8 @@ namespace Norvavan.Con2
             }
             else if (mode <= 10 && mode >= 0)
             {
+                this.wakeOnLanButton.Enabled = true;
+                this.wakeOnLanButton.BackColor = Color.White;
                 this.setNormalButton.Enabled = true;
                 this.setNormalButton.BackColor = Color.DarkGray;
                 this.helpButton.Enabled = true;
@@ -273,12 +275,14 @@ namespace Norvavan.Con2
             ProgressBarForm mainForm = new ProgressBarForm();
             mainForm.Location = new Point(Location.X + 40, Location.Y + 80);
             mainForm.ShowDialog();
+            mainForm.Dispose();
         }
         private void ResetButton_Click(object sender, EventArgs e)
         {
             ChangePasswordForm passwordForm = new ChangePasswordForm(resetButton.Text, this, functions);
             passwordForm.Location = new Point(Location.X + 40, Location.Y + 80);
             passwordForm.ShowDialog();
+            passwordForm.Dispose();
         }
         private void DirectConnectButton_Click(object sender, EventArgs e)
         {
@@ -294,9 +298,11 @@ namespace Norvavan.Con2
             connectionForm.connectionMode = connectionMode;
             connectionForm.Location = new Point(Location.X + 40, Location.Y + 80);
             connectionForm.ShowDialog();
+            connectionForm.Dispose();
         }
         private void InitializeComponent()
         {
+            components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
             StatusBarLabel = new Label();
             label_5 = new Label();
@@ -604,7 +610,7 @@ namespace Norvavan.Con2
             wakeOnLanButton.FlatStyle = FlatStyle.Flat;
             Font font10 = new Font("Arial", 10f);
             wakeOnLanButton.Font = font10;
-            ImageList imageList = new ImageList();
+            ImageList imageList = new ImageList(components);
             imageList.ImageStream = (ImageListStreamer)resources.GetObject("imageList1.ImageStream");
             imageList.TransparentColor = Color.Transparent;
             wakeOnLanButton.ImageKey = "(unavailable)";
@@ -818,12 +824,12 @@ namespace Norvavan.Con2
             else
             {
                 label_12.Text = comboBox1.Text;
+                comboBox1.SendToBack();
+                comboBox2.SendToBack();
+                comboBox3.SendToBack();
+                label_12.BringToFront();
+                comboBoxesInFront = true;
             }
-            comboBox1.SendToBack();
-            comboBox2.SendToBack();
-            comboBox3.SendToBack();
-            label_12.BringToFront();
-            comboBoxesInFront = true;
         }
 
     }
