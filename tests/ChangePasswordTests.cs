@@ -12,7 +12,7 @@ namespace Norvavan.Con2.Tests
 
         public void Dispose()
         {
-            Fonksiyonlar.f = "";
+            Fonksiyonlar.PASSWORD = "";
             form.Dispose();
         }
 
@@ -40,7 +40,7 @@ namespace Norvavan.Con2.Tests
         [Fact]
         public void WrongOldOrShortNewIsRefusedAndTheRightOneReplacesThePassword()
         {
-            Fonksiyonlar.f = "secret";
+            Fonksiyonlar.PASSWORD = "secret";
             ChangePassword(dialog =>
             {
                 Label error = Ui.Find<Label>(dialog, "label4");
@@ -49,20 +49,20 @@ namespace Norvavan.Con2.Tests
                 Assert.All(dialog.Controls.OfType<PasswordControlTextBox>(), box => Assert.Equal("", box.Password));
                 Enter(dialog, "secret", "abcd");
                 Assert.Equal("The minimum number of is 5", error.Text);
-                Assert.Equal("secret", Fonksiyonlar.f);
+                Assert.Equal("secret", Fonksiyonlar.PASSWORD);
                 Enter(dialog, "secret", "abcde");
                 Assert.False(dialog.Visible);
             });
-            Assert.Equal("abcde", Fonksiyonlar.f);
+            Assert.Equal("abcde", Fonksiyonlar.PASSWORD);
             AssertMainFormBackInStep();
         }
 
         [Fact]
         public void EmptyNewPasswordRemovesThePassword()
         {
-            Fonksiyonlar.f = "secret";
+            Fonksiyonlar.PASSWORD = "secret";
             ChangePassword(dialog => Enter(dialog, "secret", ""));
-            Assert.Equal("", Fonksiyonlar.f);
+            Assert.Equal("", Fonksiyonlar.PASSWORD);
         }
 
         [Fact]

@@ -63,7 +63,7 @@ namespace Norvavan.Con2.Tests
                 Assert.False(Octet(form, 1).Enabled);
 
                 form.setNormalButton.Enabled = false;
-                form.aq_SelectedIndexChanged(form.comboBox3, new System.EventArgs());
+                form.FixedLayoutComboBox_SelectedIndexChanged(form.comboBox3, new System.EventArgs());
                 Assert.Equal("90.123.255.145.100", Octets(form));
                 Assert.True(form.setNormalButton.Enabled);
                 Assert.Equal(".90", form.addressLabel.Text);

@@ -25,27 +25,27 @@ namespace Norvavan.Con2
 
         private void OkButton_Click(object sender, EventArgs e)
         {
-            // The old password must equal the static Fonksiyonlar.f exactly, case-sensitively; a
+            // The old password must equal the static Fonksiyonlar.PASSWORD exactly, case-sensitively; a
             // mismatch clears both boxes and nothing changes.
-            if (oldPasswordBox.Password == Fonksiyonlar.f)
+            if (oldPasswordBox.Password == Fonksiyonlar.PASSWORD)
             {
-                // An empty new password is accepted and replaces Fonksiyonlar.f, so a password can
+                // An empty new password is accepted and replaces Fonksiyonlar.PASSWORD, so a password can
                 // be removed; otherwise it needs at least 5 characters, e.g. "abcd" (4) is
                 // rejected.
                 if (newPasswordBox.Password.Length > 4 || newPasswordBox.Password == "")
                 {
-                    Fonksiyonlar.f = this.newPasswordBox.Password;
+                    Fonksiyonlar.PASSWORD = this.newPasswordBox.Password;
                     // With LOCAL_ADMIN 0 the main form falls back to the default network before
                     // its selection handler is rerun; any other value reruns a different handler
                     // instead.
                     if (functions.LOCAL_ADMIN == 0)
                     {
                         mainForm.comboBox2.SelectedItem = functions.DEFAULT_NETWORK;
-                        mainForm.ax_SelectedIndexChanged(new object(), new EventArgs());
+                        mainForm.NetworkComboBox_SelectedIndexChanged(new object(), new EventArgs());
                     }
                     else
                     {
-                        mainForm.aq_SelectedIndexChanged(new object(), new EventArgs());
+                        mainForm.FixedLayoutComboBox_SelectedIndexChanged(new object(), new EventArgs());
                     }
                     base.Close();
                 }
@@ -80,16 +80,16 @@ namespace Norvavan.Con2
         {
             // Runs on every close, including Close, Escape and a successful OK, so the main form
             // is resynchronised however the dialog ends.
-            if (mainForm.currentText == Fonksiyonlar.f)
+            if (mainForm.currentText == Fonksiyonlar.PASSWORD)
             {
                 mainForm.comboBox2.SelectedItem = functions.DEFAULT_NETWORK;
-                mainForm.ax_SelectedIndexChanged(new object(), new EventArgs());
+                mainForm.NetworkComboBox_SelectedIndexChanged(new object(), new EventArgs());
             }
             else
             {
                 // Index 1 must exist in comboBox1's items, or setting it throws.
                 mainForm.comboBox1.SelectedIndex = 1;
-                mainForm.aw_SelectedIndexChanged(new object(), new EventArgs());
+                mainForm.MaskComboBox_SelectedIndexChanged(new object(), new EventArgs());
                 // Under Mono the main form stays disabled while this dialog is modal, and a disabled
                 // button ignores PerformClick, so the Local button's layout is applied directly.
                 mainForm.ApplyLocalLayout();

@@ -169,7 +169,7 @@ namespace Norvavan.Con2
                             functions.SELECTED_COMBOBOX_INDEX = 3;
                             mainForm.discoverNetworkButton.Enabled = false;
                             mainForm.discoverNetworkButton.BackColor = Color.Gray;
-                            mainForm.h(functions);
+                            mainForm.AddDirectConnection(functions);
                             mainForm.StatusBarLabel.BackColor = Color.FromArgb(227, 233, 236);
                             mainForm.StatusBarLabel.Text = "Connected.. ";
                             string string0 = "Direct - Local";
@@ -187,7 +187,7 @@ namespace Norvavan.Con2
                             functions.SELECTED_COMBOBOX_INDEX = 3;
                             mainForm.discoverNetworkButton.Enabled = false;
                             mainForm.discoverNetworkButton.BackColor = Color.Gray;
-                            mainForm.h(functions);
+                            mainForm.AddDirectConnection(functions);
                             mainForm.StatusBarLabel.BackColor = Color.FromArgb(227, 233, 236);
                             mainForm.StatusBarLabel.Text = "Connected.. ";
                             string string1 = "Direct - LocalBroadcast";

@@ -6,7 +6,7 @@ namespace Norvavan.Con2
     /// </summary>
     public class Fonksiyonlar
     {
-        public static string f = "";
+        public static string PASSWORD = "";
         public int LOCAL_ADMIN = 0;
         public string DEFAULT_NETWORK = "123";
         public string DST_IP;

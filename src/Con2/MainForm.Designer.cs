@@ -246,21 +246,21 @@ namespace Norvavan.Con2
             }
 
         }
-        public void h(Fonksiyonlar helper)
+        public void AddDirectConnection(Fonksiyonlar helper)
         {
             this.functions = helper;
             this.deviceGrid.Rows.Add("Direct", helper.DST_IP, this.macControl.Mac);
         }
-        public void ax_SelectedIndexChanged(object sender, EventArgs e)
+        public void NetworkComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.segmentLabel.Text = this.comboBox2.Text;
             this.RemoteLayout_Click(sender, e);
         }
-        public void aw_SelectedIndexChanged(object sender, EventArgs e)
+        public void MaskComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.label_12.Text = this.comboBox1.Text;
         }
-        public void aq_SelectedIndexChanged(object sender, EventArgs e)
+        public void FixedLayoutComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.FixedLayoutNormal_Click(sender, e);
         }
@@ -646,7 +646,7 @@ namespace Norvavan.Con2
             comboBox1.Size = new Size(91, 26);
             comboBox1.TabIndex = 86;
             comboBox1.Items.AddRange(new object[] { "255.255.255.0", "255.255.0.0", "255.0.0.0" });
-            comboBox1.SelectedIndexChanged += aw_SelectedIndexChanged;
+            comboBox1.SelectedIndexChanged += MaskComboBox_SelectedIndexChanged;
             comboBox2.DisplayMember = "Text";
             comboBox2.FormattingEnabled = true;
             comboBox2.Font = font9;
@@ -657,7 +657,7 @@ namespace Norvavan.Con2
             comboBox2.Size = new Size(77, 26);
             comboBox2.TabIndex = 87;
             comboBox2.Items.AddRange(new object[] { "123", "124", "125" });
-            comboBox2.SelectedIndexChanged += ax_SelectedIndexChanged;
+            comboBox2.SelectedIndexChanged += NetworkComboBox_SelectedIndexChanged;
             comboBox3.DisplayMember = "Text";
             comboBox3.FormattingEnabled = true;
             comboBox3.Font = font9;
@@ -667,7 +667,7 @@ namespace Norvavan.Con2
             comboBox3.Name = "comboBox3";
             comboBox3.Size = new Size(77, 26);
             comboBox3.TabIndex = 88;
-            comboBox3.SelectedIndexChanged += aq_SelectedIndexChanged;
+            comboBox3.SelectedIndexChanged += FixedLayoutComboBox_SelectedIndexChanged;
             discoverNetworkButton.BackColor = Color.Transparent;
             discoverNetworkButton.Cursor = Cursors.WaitCursor;
             discoverNetworkButton.FlatStyle = FlatStyle.Flat;
