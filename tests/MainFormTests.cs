@@ -57,18 +57,18 @@ namespace Norvavan.Con2.Tests
                 Assert.Equal("192.168.24.100.1", Octets(form));
                 Assert.False(Octet(form, 0).Enabled || Octet(form, 1).Enabled || Octet(form, 2).Enabled);
 
-                form.comboBox2.SelectedItem = "124";
+                form.networkComboBox.SelectedItem = "124";
                 Assert.Equal("124", form.segmentLabel.Text);
                 Assert.Equal("90.124.128.150.1", Octets(form));
                 Assert.False(Octet(form, 1).Enabled);
 
                 form.setNormalButton.Enabled = false;
-                form.FixedLayoutComboBox_SelectedIndexChanged(form.comboBox3, new System.EventArgs());
+                form.FixedLayoutComboBox_SelectedIndexChanged(form.fixedLayoutComboBox, new System.EventArgs());
                 Assert.Equal("90.123.255.145.100", Octets(form));
                 Assert.True(form.setNormalButton.Enabled);
                 Assert.Equal(".90", form.addressLabel.Text);
 
-                form.comboBox1.SelectedIndex = 2;
+                form.maskComboBox.SelectedIndex = 2;
                 Assert.Equal("255.0.0.0", Ui.Find<Label>(form, "label_12").Text);
             }
         }

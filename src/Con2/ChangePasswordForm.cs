@@ -40,7 +40,7 @@ namespace Norvavan.Con2
                     // instead.
                     if (functions.LOCAL_ADMIN == 0)
                     {
-                        mainForm.comboBox2.SelectedItem = functions.DEFAULT_NETWORK;
+                        mainForm.networkComboBox.SelectedItem = functions.DEFAULT_NETWORK;
                         mainForm.NetworkComboBox_SelectedIndexChanged(new object(), new EventArgs());
                     }
                     else
@@ -82,13 +82,13 @@ namespace Norvavan.Con2
             // is resynchronised however the dialog ends.
             if (mainForm.currentText == Fonksiyonlar.PASSWORD)
             {
-                mainForm.comboBox2.SelectedItem = functions.DEFAULT_NETWORK;
+                mainForm.networkComboBox.SelectedItem = functions.DEFAULT_NETWORK;
                 mainForm.NetworkComboBox_SelectedIndexChanged(new object(), new EventArgs());
             }
             else
             {
-                // Index 1 must exist in comboBox1's items, or setting it throws.
-                mainForm.comboBox1.SelectedIndex = 1;
+                // Index 1 must exist in maskComboBox's items, or setting it throws.
+                mainForm.maskComboBox.SelectedIndex = 1;
                 mainForm.MaskComboBox_SelectedIndexChanged(new object(), new EventArgs());
                 // Under Mono the main form stays disabled while this dialog is modal, and a disabled
                 // button ignores PerformClick, so the Local button's layout is applied directly.

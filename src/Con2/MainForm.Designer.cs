@@ -45,9 +45,9 @@ namespace Norvavan.Con2
         public Label noteLabel;
         public Label dotLabel1;
         public Label dotLabel2;
-        public ComboBox comboBox1;
-        public ComboBox comboBox2;
-        public ComboBox comboBox3;
+        public ComboBox maskComboBox;
+        public ComboBox networkComboBox;
+        public ComboBox fixedLayoutComboBox;
         private DataGridViewTextBoxColumn nameColumn;
         private DataGridViewTextBoxColumn ipColumn;
         private DataGridViewTextBoxColumn macColumn;
@@ -56,11 +56,11 @@ namespace Norvavan.Con2
         public GroupBox deviceGroupBox;
         private Button helpButton;
         public Label StatusBarLabel;
-        private Label label_5;
-        private Label label_10;
-        private Label label_11;
-        private Label label_12;
-        private Label label_13;
+        private Label filesAvailableLabel;
+        private Label localCaptionLabel;
+        private Label maskCaptionLabel;
+        private Label maskLabel;
+        private Label macIdCaptionLabel;
         public MainForm()
         {
             this.functions = new Fonksiyonlar();
@@ -253,12 +253,12 @@ namespace Norvavan.Con2
         }
         public void NetworkComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.segmentLabel.Text = this.comboBox2.Text;
+            this.segmentLabel.Text = this.networkComboBox.Text;
             this.RemoteLayout_Click(sender, e);
         }
         public void MaskComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.label_12.Text = this.comboBox1.Text;
+            this.maskLabel.Text = this.maskComboBox.Text;
         }
         public void FixedLayoutComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -272,10 +272,10 @@ namespace Norvavan.Con2
         }
         private void HelpButton_Click(object sender, EventArgs e)
         {
-            ProgressBarForm mainForm = new ProgressBarForm();
-            mainForm.Location = new Point(Location.X + 40, Location.Y + 80);
-            mainForm.ShowDialog();
-            mainForm.Dispose();
+            ProgressBarForm progressForm = new ProgressBarForm();
+            progressForm.Location = new Point(Location.X + 40, Location.Y + 80);
+            progressForm.ShowDialog();
+            progressForm.Dispose();
         }
         private void ResetButton_Click(object sender, EventArgs e)
         {
@@ -305,11 +305,11 @@ namespace Norvavan.Con2
             components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
             StatusBarLabel = new Label();
-            label_5 = new Label();
-            label_10 = new Label();
-            label_11 = new Label();
-            label_12 = new Label();
-            label_13 = new Label();
+            filesAvailableLabel = new Label();
+            localCaptionLabel = new Label();
+            maskCaptionLabel = new Label();
+            maskLabel = new Label();
+            macIdCaptionLabel = new Label();
             resetButton = new Button();
             configGroupBox = new GroupBox();
             addressGroupBox = new GroupBox();
@@ -332,9 +332,9 @@ namespace Norvavan.Con2
             wakeOnLanButton = new Button();
             dotLabel1 = new Label();
             dotLabel2 = new Label();
-            comboBox1 = new ComboBox();
-            comboBox2 = new ComboBox();
-            comboBox3 = new ComboBox();
+            maskComboBox = new ComboBox();
+            networkComboBox = new ComboBox();
+            fixedLayoutComboBox = new ComboBox();
             discoverNetworkButton = new Button();
             setNormalButton = new Button();
             directConnectButton = new Button();
@@ -361,44 +361,44 @@ namespace Norvavan.Con2
             this.StatusBarLabel.Text = "Status:";
 
             Font font5 = new Font("Arial", 10f, FontStyle.Underline);
-            label_5.AutoSize = true;
-            label_5.Font = font5;
-            label_5.Location = new Point(19, 263);
-            label_5.Name = "label_5";
-            label_5.Size = new Size(107, 17);
-            label_5.TabIndex = 74;
-            label_5.Text = "File(s) Available";
+            filesAvailableLabel.AutoSize = true;
+            filesAvailableLabel.Font = font5;
+            filesAvailableLabel.Location = new Point(19, 263);
+            filesAvailableLabel.Name = "label_5";
+            filesAvailableLabel.Size = new Size(107, 17);
+            filesAvailableLabel.TabIndex = 74;
+            filesAvailableLabel.Text = "File(s) Available";
             Font font4 = new Font("Arial", 10f);
-            label_10.AutoSize = true;
-            label_10.Font = font4;
-            label_10.Location = new Point(19, 143);
-            label_10.Name = "label_10";
-            label_10.Size = new Size(46, 17);
-            label_10.TabIndex = 85;
-            label_10.Text = "Local :";
-            label_11.AutoSize = true;
-            label_11.Font = font4;
-            label_11.Location = new Point(19, 366);
-            label_11.Name = "label_11";
-            label_11.Size = new Size(48, 17);
-            label_11.TabIndex = 86;
-            label_11.Text = "Mask :";
-            Label label = label_12;
+            localCaptionLabel.AutoSize = true;
+            localCaptionLabel.Font = font4;
+            localCaptionLabel.Location = new Point(19, 143);
+            localCaptionLabel.Name = "label_10";
+            localCaptionLabel.Size = new Size(46, 17);
+            localCaptionLabel.TabIndex = 85;
+            localCaptionLabel.Text = "Local :";
+            maskCaptionLabel.AutoSize = true;
+            maskCaptionLabel.Font = font4;
+            maskCaptionLabel.Location = new Point(19, 366);
+            maskCaptionLabel.Name = "label_11";
+            maskCaptionLabel.Size = new Size(48, 17);
+            maskCaptionLabel.TabIndex = 86;
+            maskCaptionLabel.Text = "Mask :";
+            Label label = maskLabel;
             Font font3 = new Font("Arial", 10f);
             label.Font = font3;
-            label_12.Location = new Point(71, 362);
-            label_12.Name = "label_12";
-            label_12.Size = new Size(98, 18);
-            label_12.TabIndex = 87;
-            label_12.Text = "255.255.255.0";
-            label_13.AutoSize = true;
-            label_13.Font = font4;
-            label_13.Location = new Point(19, 446);
-            label_13.Name = "label_13";
-            label_13.Size = new Size(56, 17);
-            label_13.TabIndex = 88;
-            label_13.Text = "Mac ID:";
-            label_13.AccessibleDescription = "WOL";
+            maskLabel.Location = new Point(71, 362);
+            maskLabel.Name = "label_12";
+            maskLabel.Size = new Size(98, 18);
+            maskLabel.TabIndex = 87;
+            maskLabel.Text = "255.255.255.0";
+            macIdCaptionLabel.AutoSize = true;
+            macIdCaptionLabel.Font = font4;
+            macIdCaptionLabel.Location = new Point(19, 446);
+            macIdCaptionLabel.Name = "label_13";
+            macIdCaptionLabel.Size = new Size(56, 17);
+            macIdCaptionLabel.TabIndex = 88;
+            macIdCaptionLabel.Text = "Mac ID:";
+            macIdCaptionLabel.AccessibleDescription = "WOL";
             resetButton.BackColor = Color.DarkGray;
             resetButton.Cursor = Cursors.Hand;
             resetButton.FlatStyle = FlatStyle.Flat;
@@ -413,10 +413,10 @@ namespace Norvavan.Con2
             resetButton.UseVisualStyleBackColor = false;
             resetButton.Click += ResetButton_Click;
             configGroupBox.BackColor = Color.DarkGray;
-            configGroupBox.Controls.Add(label_13);
-            configGroupBox.Controls.Add(label_12);
-            configGroupBox.Controls.Add(label_11);
-            configGroupBox.Controls.Add(label_10);
+            configGroupBox.Controls.Add(macIdCaptionLabel);
+            configGroupBox.Controls.Add(maskLabel);
+            configGroupBox.Controls.Add(maskCaptionLabel);
+            configGroupBox.Controls.Add(localCaptionLabel);
             configGroupBox.Controls.Add(addressGroupBox);
             Font font7 = new Font("Arial", 10f, FontStyle.Underline);
             configGroupBox.Font = font7;
@@ -636,38 +636,38 @@ namespace Norvavan.Con2
             dotLabel2.Size = new Size(11, 18);
             dotLabel2.TabIndex = 81;
             dotLabel2.Text = ".";
-            comboBox1.DisplayMember = "Text";
-            comboBox1.FormattingEnabled = true;
-            comboBox1.Font = font9;
-            comboBox1.IntegralHeight = false;
-            comboBox1.Location = new Point(96, 76);
-            comboBox1.Margin = new System.Windows.Forms.Padding(2);
-            comboBox1.Name = "comboBox1";
-            comboBox1.Size = new Size(91, 26);
-            comboBox1.TabIndex = 86;
-            comboBox1.Items.AddRange(new object[] { "255.255.255.0", "255.255.0.0", "255.0.0.0" });
-            comboBox1.SelectedIndexChanged += MaskComboBox_SelectedIndexChanged;
-            comboBox2.DisplayMember = "Text";
-            comboBox2.FormattingEnabled = true;
-            comboBox2.Font = font9;
-            comboBox2.IntegralHeight = false;
-            comboBox2.Location = new Point(98, 717);
-            comboBox2.Margin = new System.Windows.Forms.Padding(2);
-            comboBox2.Name = "comboBox2";
-            comboBox2.Size = new Size(77, 26);
-            comboBox2.TabIndex = 87;
-            comboBox2.Items.AddRange(new object[] { "123", "124", "125" });
-            comboBox2.SelectedIndexChanged += NetworkComboBox_SelectedIndexChanged;
-            comboBox3.DisplayMember = "Text";
-            comboBox3.FormattingEnabled = true;
-            comboBox3.Font = font9;
-            comboBox3.IntegralHeight = false;
-            comboBox3.Location = new Point(192, 717);
-            comboBox3.Margin = new System.Windows.Forms.Padding(2);
-            comboBox3.Name = "comboBox3";
-            comboBox3.Size = new Size(77, 26);
-            comboBox3.TabIndex = 88;
-            comboBox3.SelectedIndexChanged += FixedLayoutComboBox_SelectedIndexChanged;
+            maskComboBox.DisplayMember = "Text";
+            maskComboBox.FormattingEnabled = true;
+            maskComboBox.Font = font9;
+            maskComboBox.IntegralHeight = false;
+            maskComboBox.Location = new Point(96, 76);
+            maskComboBox.Margin = new System.Windows.Forms.Padding(2);
+            maskComboBox.Name = "comboBox1";
+            maskComboBox.Size = new Size(91, 26);
+            maskComboBox.TabIndex = 86;
+            maskComboBox.Items.AddRange(new object[] { "255.255.255.0", "255.255.0.0", "255.0.0.0" });
+            maskComboBox.SelectedIndexChanged += MaskComboBox_SelectedIndexChanged;
+            networkComboBox.DisplayMember = "Text";
+            networkComboBox.FormattingEnabled = true;
+            networkComboBox.Font = font9;
+            networkComboBox.IntegralHeight = false;
+            networkComboBox.Location = new Point(98, 717);
+            networkComboBox.Margin = new System.Windows.Forms.Padding(2);
+            networkComboBox.Name = "comboBox2";
+            networkComboBox.Size = new Size(77, 26);
+            networkComboBox.TabIndex = 87;
+            networkComboBox.Items.AddRange(new object[] { "123", "124", "125" });
+            networkComboBox.SelectedIndexChanged += NetworkComboBox_SelectedIndexChanged;
+            fixedLayoutComboBox.DisplayMember = "Text";
+            fixedLayoutComboBox.FormattingEnabled = true;
+            fixedLayoutComboBox.Font = font9;
+            fixedLayoutComboBox.IntegralHeight = false;
+            fixedLayoutComboBox.Location = new Point(192, 717);
+            fixedLayoutComboBox.Margin = new System.Windows.Forms.Padding(2);
+            fixedLayoutComboBox.Name = "comboBox3";
+            fixedLayoutComboBox.Size = new Size(77, 26);
+            fixedLayoutComboBox.TabIndex = 88;
+            fixedLayoutComboBox.SelectedIndexChanged += FixedLayoutComboBox_SelectedIndexChanged;
             discoverNetworkButton.BackColor = Color.Transparent;
             discoverNetworkButton.Cursor = Cursors.WaitCursor;
             discoverNetworkButton.FlatStyle = FlatStyle.Flat;
@@ -770,7 +770,7 @@ namespace Norvavan.Con2
             Controls.Add(wakeOnLanButton);
             Controls.Add(lanGroupBox);
             Controls.Add(databaseGroupBox);
-            Controls.Add(label_5);
+            Controls.Add(filesAvailableLabel);
             Controls.Add(configGroupBox);
             Controls.Add(deviceGroupBox);
             Controls.Add(StatusBarLabel);
@@ -815,19 +815,19 @@ namespace Norvavan.Con2
         {
             if (comboBoxesInFront == true)
             {
-                comboBox1.BringToFront();
-                comboBox2.BringToFront();
-                comboBox3.BringToFront();
-                label_12.BringToFront();
+                maskComboBox.BringToFront();
+                networkComboBox.BringToFront();
+                fixedLayoutComboBox.BringToFront();
+                maskLabel.BringToFront();
                 comboBoxesInFront = false;
             }
             else
             {
-                label_12.Text = comboBox1.Text;
-                comboBox1.SendToBack();
-                comboBox2.SendToBack();
-                comboBox3.SendToBack();
-                label_12.BringToFront();
+                maskLabel.Text = maskComboBox.Text;
+                maskComboBox.SendToBack();
+                networkComboBox.SendToBack();
+                fixedLayoutComboBox.SendToBack();
+                maskLabel.BringToFront();
                 comboBoxesInFront = true;
             }
         }
