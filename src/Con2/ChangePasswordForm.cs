@@ -100,8 +100,8 @@ namespace Norvavan.Con2
         private void ChangePasswordForm_KeyPress(object sender, KeyPressEventArgs e)
         {
 
-            // 27 is the Escape key; it closes the form just as the Close button does.
-            if (e.KeyChar == 27)
+            // Escape closes the form just as the Close button does.
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 base.Close();
             }

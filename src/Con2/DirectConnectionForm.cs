@@ -38,14 +38,13 @@ namespace Norvavan.Con2
             connectButton = new Button();
             Font font = new Font("Arial", 10f);
             SuspendLayout();
-            Label obj = messageLabel;
-            obj.AutoSize = true;
-            obj.BackColor = Color.Transparent;
-            obj.Font = font;
-            obj.Location = new Point(17, 35);
-            obj.Name = "label2";
-            obj.Size = new Size(168, 17);
-            obj.TabIndex = 1;
+            messageLabel.AutoSize = true;
+            messageLabel.BackColor = Color.Transparent;
+            messageLabel.Font = font;
+            messageLabel.Location = new Point(17, 35);
+            messageLabel.Name = "label2";
+            messageLabel.Size = new Size(168, 17);
+            messageLabel.TabIndex = 1;
 
             addressControl.BackColor = Color.White;
             addressControl.BorderColor = Color.Empty;
@@ -172,11 +171,9 @@ namespace Norvavan.Con2
                             mainForm.AddDirectConnection(functions);
                             mainForm.StatusBarLabel.BackColor = Color.FromArgb(227, 233, 236);
                             mainForm.StatusBarLabel.Text = "Connected.. ";
-                            string string0 = "Direct - Local";
-                            
                             // NETWORK_AREA and the mode text are joined without a separator, e.g.
                             // "Connected..  (" + area + "Direct - Local)".
-                            mainForm.StatusBarLabel.Text = mainForm.StatusBarLabel.Text + " (" + functions.NETWORK_AREA + string0 + ")";
+                            mainForm.StatusBarLabel.Text = mainForm.StatusBarLabel.Text + " (" + functions.NETWORK_AREA + "Direct - Local)";
                             break;
                         }
                     case 1:
@@ -190,9 +187,7 @@ namespace Norvavan.Con2
                             mainForm.AddDirectConnection(functions);
                             mainForm.StatusBarLabel.BackColor = Color.FromArgb(227, 233, 236);
                             mainForm.StatusBarLabel.Text = "Connected.. ";
-                            string string1 = "Direct - LocalBroadcast";
-
-                            mainForm.StatusBarLabel.Text = mainForm.StatusBarLabel.Text + " (" + functions.NETWORK_AREA + string1 + ")";
+                            mainForm.StatusBarLabel.Text = mainForm.StatusBarLabel.Text + " (" + functions.NETWORK_AREA + "Direct - LocalBroadcast)";
                             break;
                         }
                 }

@@ -234,15 +234,13 @@ namespace Norvavan.Con2
         {
             if (e.RowIndex != -1 && e.ColumnIndex >= 0 && (this.deviceGrid.Columns[e.ColumnIndex].Name != "Column3" && !(this.deviceGrid[0, e.RowIndex].Value is DBNull)) && (this.deviceGrid[0, e.RowIndex].Value != null && e.RowIndex < this.deviceGrid.Rows.Count))
             {
-                string string0 = "Copied on clipboard";
-                
                 string text = this.deviceGrid[0, e.RowIndex].Value.ToString();
                 if (this.deviceGrid.Columns[e.ColumnIndex].Name == "Column2")
                 {
                     text = this.deviceGrid[1, e.RowIndex].Value.ToString();
                 }
                 Clipboard.SetText(text);
-                StatusBarLabel.Text = string0;
+                StatusBarLabel.Text = "Copied on clipboard";
             }
 
         }
@@ -349,9 +347,8 @@ namespace Norvavan.Con2
             lanGroupBox.SuspendLayout();
             deviceGroupBox.SuspendLayout();
             SuspendLayout();
-            Font font = new Font("Arial", 8f);
             StatusBarLabel.AutoSize = true;
-            StatusBarLabel.Font = font;
+            StatusBarLabel.Font = new Font("Arial", 8f);
             StatusBarLabel.Location = new Point(15, 575);
             StatusBarLabel.Name = "StatusBarLabel";
             this.StatusBarLabel.Size = new System.Drawing.Size(35, 13);
@@ -360,9 +357,8 @@ namespace Norvavan.Con2
             this.StatusBarLabel.TabIndex = 83;
             this.StatusBarLabel.Text = "Status:";
 
-            Font font5 = new Font("Arial", 10f, FontStyle.Underline);
             filesAvailableLabel.AutoSize = true;
-            filesAvailableLabel.Font = font5;
+            filesAvailableLabel.Font = new Font("Arial", 10f, FontStyle.Underline);
             filesAvailableLabel.Location = new Point(19, 263);
             filesAvailableLabel.Name = "label_5";
             filesAvailableLabel.Size = new Size(107, 17);
@@ -383,9 +379,7 @@ namespace Norvavan.Con2
             maskCaptionLabel.Size = new Size(48, 17);
             maskCaptionLabel.TabIndex = 86;
             maskCaptionLabel.Text = "Mask :";
-            Label label = maskLabel;
-            Font font3 = new Font("Arial", 10f);
-            label.Font = font3;
+            maskLabel.Font = new Font("Arial", 10f);
             maskLabel.Location = new Point(71, 362);
             maskLabel.Name = "label_12";
             maskLabel.Size = new Size(98, 18);
@@ -402,8 +396,7 @@ namespace Norvavan.Con2
             resetButton.BackColor = Color.DarkGray;
             resetButton.Cursor = Cursors.Hand;
             resetButton.FlatStyle = FlatStyle.Flat;
-            Font font6 = new Font("Arial", 10f);
-            resetButton.Font = font6;
+            resetButton.Font = new Font("Arial", 10f);
             resetButton.ForeColor = Color.Black;
             resetButton.Location = new Point(88, 625);
             resetButton.Name = "button_0";
@@ -587,17 +580,15 @@ namespace Norvavan.Con2
             lanGroupBox.UseCompatibleTextRendering = true;
             lanComboBox.DisplayMember = "Text";
             lanComboBox.FormattingEnabled = true;
-            Font font8 = new Font("Arial", 10f);
-            lanComboBox.Font = font8;
+            lanComboBox.Font = new Font("Arial", 10f);
             lanComboBox.IntegralHeight = false;
             lanComboBox.Location = new Point(82, 26);
             lanComboBox.Margin = new System.Windows.Forms.Padding(2);
             lanComboBox.Name = "comboBox4";
             lanComboBox.Size = new System.Drawing.Size(201, 25);
             lanComboBox.TabIndex = 56;
-            Label label2 = portLabel;
             Font font9 = new Font("Arial", 10f);
-            label2.Font = font9;
+            portLabel.Font = font9;
             portLabel.Location = new Point(10, 31);
             portLabel.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             portLabel.Name = "label4";
@@ -608,8 +599,7 @@ namespace Norvavan.Con2
             wakeOnLanButton.BackColor = Color.White;
             wakeOnLanButton.Cursor = Cursors.Hand;
             wakeOnLanButton.FlatStyle = FlatStyle.Flat;
-            Font font10 = new Font("Arial", 10f);
-            wakeOnLanButton.Font = font10;
+            wakeOnLanButton.Font = new Font("Arial", 10f);
             ImageList imageList = new ImageList(components);
             imageList.ImageStream = (ImageListStreamer)resources.GetObject("imageList1.ImageStream");
             imageList.TransparentColor = Color.Transparent;

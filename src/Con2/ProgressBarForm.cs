@@ -34,10 +34,9 @@ namespace Norvavan.Con2
             this.progressBar.Size = new System.Drawing.Size(311, 27);
             this.progressBar.TabIndex = 200;
             // label2
-            System.Drawing.Font font = new System.Drawing.Font("Arial", 10F);
             this.loadingLabel.AutoSize = true;
             this.loadingLabel.BackColor = System.Drawing.Color.Transparent;
-            this.loadingLabel.Font = font;
+            this.loadingLabel.Font = new System.Drawing.Font("Arial", 10F);
             this.loadingLabel.Location = new System.Drawing.Point(145, 12);
             this.loadingLabel.Name = "label2";
             this.loadingLabel.Size = new System.Drawing.Size(55, 17);
